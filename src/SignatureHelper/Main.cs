@@ -49,8 +49,8 @@ namespace SignatureHelper
         private string mac = "";
         int timerintervali = 7000;
 
-        private string siteurlsi1 = "https://imza.selrovia.example/imzalama.asmx?WSDL";
-        private string siteurlsi = "https://imzalama.selrovia.example/imzalama.asmx?WSDL";
+        private string siteurlsi1 = System.Configuration.ConfigurationManager.AppSettings["siteurlsi1"];
+        private string siteurlsi = System.Configuration.ConfigurationManager.AppSettings["siteurlsi"];
 
         public Main()
         {
@@ -928,7 +928,7 @@ namespace SignatureHelper
             try
             {
 
-                sonuc = sender.Send("google.com", 1000 * 3, new byte[32], new PingOptions(64, true));
+                sonuc = sender.Send(System.Configuration.ConfigurationManager.AppSettings["internetkontrol"], 1000 * 3, new byte[32], new PingOptions(64, true));
                 return true;
             }
             catch
