@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace ESigner.ServiceReference1
@@ -8,7 +9,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteSorgula", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteSorgulaRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteSorguIstekDVO arg0;
     }
 
@@ -16,7 +17,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteSorgulaResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteSorgulaResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteSorguCevapDVO ereceteSorgulaReturn;
     }
 
@@ -24,7 +25,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteSorgu", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteSorguRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteSorguIstekDVO arg0;
     }
 
@@ -32,7 +33,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteSorguResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteSorguResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteSorguCevapDVO imzaliEreceteSorguReturn;
     }
 
@@ -40,7 +41,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteListeSorgu", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteListeSorguRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteListeSorguIstekDVO arg0;
     }
 
@@ -48,7 +49,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteListeSorguResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteListeSorguResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteListeSorguCevapDVO ereceteListeSorguReturn;
     }
 
@@ -56,7 +57,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteListeSorgu", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteListeSorguRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteListeSorguIstekDVO arg0;
     }
 
@@ -64,7 +65,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteListeSorguResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteListeSorguResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteListeSorguCevapDVO imzaliEreceteListeSorguReturn;
     }
 
@@ -72,7 +73,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteGiris", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteGirisRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteGirisIstekDVO arg0;
     }
 
@@ -80,7 +81,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteGirisResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteGirisResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteGirisCevapDVO ereceteGirisReturn;
     }
 
@@ -88,7 +89,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteGiris", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteGirisRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteGirisIstekDVO arg0;
     }
 
@@ -96,7 +97,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteGirisResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteGirisResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteGirisCevapDVO imzaliEreceteGirisReturn;
     }
 
@@ -104,7 +105,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteSil", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteSilRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteSilIstekDVO arg0;
     }
 
@@ -112,7 +113,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteSilResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteSilResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteSilCevapDVO ereceteSilReturn;
     }
 
@@ -120,7 +121,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteSil", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteSilRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteSilIstekDVO arg0;
     }
 
@@ -128,7 +129,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteSilResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteSilResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteSilCevapDVO imzaliEreceteSilReturn;
     }
 
@@ -136,7 +137,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteEhuOnayi", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteEhuOnayiRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteEhuOnayiIstekDVO arg0;
     }
 
@@ -144,7 +145,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteEhuOnayiResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteEhuOnayiResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteEhuOnayiCevapDVO ereceteEhuOnayiReturn;
     }
 
@@ -152,7 +153,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteEhuOnayiIptal", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteEhuOnayiIptalRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteEhuOnayiIptalIstekDVO arg0;
     }
 
@@ -160,7 +161,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteEhuOnayiIptalResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteEhuOnayiIptalResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteEhuOnayiIptalCevapDVO ereceteEhuOnayiIptalReturn;
     }
 
@@ -168,7 +169,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteYatanHastaOnayi", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteYatanHastaOnayiRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteYatanHastaOnayiIstekDVO arg0;
     }
 
@@ -176,7 +177,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteYatanHastaOnayiResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteYatanHastaOnayiResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteYatanHastaOnayiCevapDVO ereceteYatanHastaOnayiReturn;
     }
 
@@ -184,7 +185,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteYatanHastaOnayiIptal", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteYatanHastaOnayiIptalRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteYatanHastaOnayiIptalIstekDVO arg0;
     }
 
@@ -192,7 +193,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteYatanHastaOnayiIptalResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteYatanHastaOnayiIptalResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteYatanHastaOnayiIptalCevapDVO ereceteYatanHastaOnayiIptalReturn;
     }
 
@@ -200,7 +201,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteOnay", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteOnayRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteOnayIstekDVO arg0;
     }
 
@@ -208,7 +209,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteOnayResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteOnayResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteOnayCevapDVO ereceteOnayReturn;
     }
 
@@ -216,7 +217,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteOnay", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteOnayRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteOnayIstekDVO arg0;
     }
 
@@ -224,7 +225,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteOnayResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteOnayResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteOnayCevapDVO imzaliEreceteOnayReturn;
     }
 
@@ -232,7 +233,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteOnayIptal", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteOnayIptalRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteOnayIptalIstekDVO arg0;
     }
 
@@ -240,7 +241,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteOnayIptalResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteOnayIptalResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteOnayIptalCevapDVO ereceteOnayIptalReturn;
     }
 
@@ -248,7 +249,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteOnayIptal", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteOnayIptalRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteOnayIptalIstekDVO arg0;
     }
 
@@ -256,7 +257,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteOnayIptalResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteOnayIptalResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteOnayIptalCevapDVO imzaliEreceteOnayIptalReturn;
     }
 
@@ -264,7 +265,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteTaniEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteTaniEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteTaniEkleIstekDVO arg0;
     }
 
@@ -272,7 +273,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteTaniEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteTaniEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteTaniEkleCevapDVO ereceteTaniEkleReturn;
     }
 
@@ -280,7 +281,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteTaniEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteTaniEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteTaniEkleIstekDVO arg0;
     }
 
@@ -288,7 +289,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteTaniEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteTaniEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteTaniEkleCevapDVO imzaliEreceteTaniEkleReturn;
     }
 
@@ -296,7 +297,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteAciklamaEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteAciklamaEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteAciklamaEkleIstekDVO arg0;
     }
 
@@ -304,7 +305,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteAciklamaEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteAciklamaEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteAciklamaEkleCevapDVO ereceteAciklamaEkleReturn;
     }
 
@@ -312,7 +313,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteAciklamaEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteAciklamaEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteAciklamaEkleIstekDVO arg0;
     }
 
@@ -320,7 +321,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteAciklamaEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteAciklamaEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteAciklamaEkleCevapDVO imzaliEreceteAciklamaEkleReturn;
     }
 
@@ -328,7 +329,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteIlacAciklamaEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteIlacAciklamaEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteIlacAciklamaEkleIstekDVO arg0;
     }
 
@@ -336,7 +337,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "ereceteIlacAciklamaEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class ereceteIlacAciklamaEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public ereceteIlacAciklamaEkleCevapDVO ereceteIlacAciklamaEkleReturn;
     }
 
@@ -344,7 +345,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteIlacAciklamaEkle", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteIlacAciklamaEkleRequest
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteIlacAciklamaEkleIstekDVO arg0;
     }
 
@@ -352,7 +353,7 @@ namespace ESigner.ServiceReference1
     [MessageContract(WrapperName = "imzaliEreceteIlacAciklamaEkleResponse", WrapperNamespace = "http://servisler.ws.eczane.gss.sgk.gov.tr", IsWrapped = true)]
     public class imzaliEreceteIlacAciklamaEkleResponse
     {
-        [MessageBodyMember(Namespace = "", Order = 0)]
+        [MessageBodyMember(Namespace = "", Order = 0), XmlElement(Form = XmlSchemaForm.Unqualified)]
         public imzaliEreceteIlacAciklamaEkleCevapDVO imzaliEreceteIlacAciklamaEkleReturn;
     }
 
