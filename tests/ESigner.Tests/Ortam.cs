@@ -83,6 +83,11 @@ namespace ESigner.Tests
             return (T)typeof(SignatureHelper.Main).GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(main);
         }
 
+        protected static void AlanYaz(SignatureHelper.Main main, string ad, object deger)
+        {
+            typeof(SignatureHelper.Main).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, deger);
+        }
+
         /// <summary>The program with the card read and the session opened, as its card timer does.</summary>
         protected SignatureHelper.Main OturumAcik()
         {

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using Microsoft.Win32;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -15,6 +17,54 @@ namespace ESigner.Tests
             Assert.True(Alan<Timer>(main, "tmrGiris").Enabled);
             Tetikle(main, "tmrGiris_Tick");
             Assert.True(Alan<Timer>(main, "kartokuyucu").Enabled);
+        }
+
+        [Fact]
+        public void StartFallsBackToTheSecondServer()
+        {
+            var main = Baslat();
+            AlanYaz(main, "siteurlsi", "http://localhost:1/imzalama.asmx?WSDL");
+            Tetikle(main, "tmrGiris_Tick");
+            Assert.True(Alan<Timer>(main, "kartokuyucu").Enabled);
+        }
+
+        [Fact]
+        public void NetworkCheckTimerLogsInAgainWhenTheNetworkIsBack()
+        {
+            var main = Baslat();
+            main.timer2.Enabled = true;
+            main.timer2_Tick(null, EventArgs.Empty);
+            Assert.False(main.timer2.Enabled);
+            Assert.True(Alan<Timer>(main, "tmrGiris").Enabled);
+        }
+
+        [Fact]
+        public void StartUpRegistersTheProgramInTheRunKey()
+        {
+            Baslat().Show();
+            using (RegistryKey run = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
+                Assert.Equal("\"" + Application.ExecutablePath + "\"", run.GetValue("SelroVia"));
+        }
+
+        [Fact]
+        public void TrayMenuShowsTheHiddenWindow()
+        {
+            var main = Baslat();
+            main.Show();
+            main.Hide();
+            Tetikle(main, "toolStripMenuItem1_Click");
+            Assert.True(main.Visible);
+        }
+
+        [Fact]
+        public void PublicHelpers()
+        {
+            var main = Baslat();
+            Assert.Equal(new[] { 16, 24 }, new[] { "10000000146", "1000000014610000" }.Select(m => Convert.FromBase64String(SignatureHelper.Main.EncodeTo64(m)).Length));
+            File.WriteAllText("belge.xml", "<a>b & c</a>");
+            Assert.Equal("<a>b   c</a>", main.DosyaRead("belge.xml"));
+            Assert.Equal("", main.DosyaRead("yok.xml"));
+            Assert.Matches("^[0-9A-F]*$", main.GetMACAddress());
         }
 
         [Fact]
@@ -40,7 +90,7 @@ namespace ESigner.Tests
         public void UnknownDoctorGetsHata2()
         {
             var main = Baslat();
-            typeof(SignatureHelper.Main).GetField("doktorTc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(main, "99999999999");
+            AlanYaz(main, "doktorTc", "99999999999");
             Assert.Equal("2;", main.Oturumbak());
         }
 
