@@ -144,11 +144,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
 
                 XmlNodeList HataList = xmldosya.GetElementsByTagName("Hata");
                 int asama = Convert.ToInt32(HataList[0].InnerXml);
@@ -175,7 +174,7 @@ namespace SignatureHelper
                 if (deger == "2")
                 {
                     string[] terminaller = SmartOp.getCardTerminals();
-                    return true;
+                    return terminaller.Length > 0 && SmartCardManager.getInstance().getSignatureCertificate(true, false) != null;
                 }
             }
             catch (Exception ex)
@@ -438,11 +437,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
 
                 XmlNodeList blabla = xmldosya.GetElementsByTagName("Hata");
                 string hatabak = blabla[0].InnerText;
@@ -492,11 +490,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
 
                 XmlNodeList egitim = xmldosya.GetElementsByTagName("egitimler");
                 string egitimsayisi = "";
@@ -566,11 +563,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
                 donuscevabi = xmldosya;
 
             }
@@ -601,11 +597,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
                 #endregion
                 XmlNodeList HataList = xmldosya.GetElementsByTagName("Hata");
                 string donen = "";
@@ -1001,13 +996,16 @@ namespace SignatureHelper
                 {
                     RegistryKey rky = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                     rky.SetValue("SelroVia", "\"" + Application.ExecutablePath + "\"");
+                    rky.Close();
                 }
             }
             catch (Exception ex)
             {
                 RegistryKey rky = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                 rky.SetValue("SelroVia", "\"" + Application.ExecutablePath + "\"");
+                rky.Close();
             }
+            rk.Close();
 
             this.Hide();
         }
@@ -1031,7 +1029,7 @@ namespace SignatureHelper
         {
             try
             {
-                string[] cevaplar = isvarmi().Split(';');
+                string[] cevaplar = System.Text.RegularExpressions.Regex.Split(isvarmi(), "(?<=^.);|;(?=[^>]*$)");//Belgenin içindeki ';' ayırıcı sayılmaz
                 string indir = "";
                 if (cevaplar[0] == "2")//Reçete Yaz
                 {
@@ -1095,7 +1093,7 @@ namespace SignatureHelper
                     }
                     else
                     {
-                        string sonimzalanmis = Belgegonder(imzalananbelgecik, cevaplar[2], "2");
+                        string sonimzalanmis = imzalananbelgecik == "e9" ? imzalananbelgecik : Belgegonder(imzalananbelgecik, cevaplar[2], "2");
                         if (sonimzalanmis == "1")
                         {
                             notifyIcon1.BalloonTipText = "Eğitim Bildirim başarı ile imzalandı" + Environment.NewLine + "Lütfen hesabınızdan takip ediniz!";
@@ -1131,7 +1129,7 @@ namespace SignatureHelper
                     }
                     else
                     {
-                        string sonimzalanmis = Belgegonder(imzalananbelgecik, cevaplar[2], "8");
+                        string sonimzalanmis = imzalananbelgecik == "e9" ? imzalananbelgecik : Belgegonder(imzalananbelgecik, cevaplar[2], "8");
                         if (sonimzalanmis == "1")
                         {
                             notifyIcon1.BalloonTipText = "Muayene Bildirim başarı ile imzalandı" + Environment.NewLine + "Lütfen hesabınızdan takip ediniz!";
@@ -1171,6 +1169,7 @@ namespace SignatureHelper
             soapEnvelopeXml.Save(stream);
             stream.Close();
             WebResponse webResponse = webRequest.GetResponse();
+            webResponse.Close();
         }
 
         private void temizlikyap()
@@ -1189,6 +1188,7 @@ namespace SignatureHelper
             soapEnvelopeXml.Save(stream);
             stream.Close();
             WebResponse webResponse = webRequest.GetResponse();
+            webResponse.Close();
         }
 
         public static string EncodeTo64(string toEncode)
@@ -1258,11 +1258,10 @@ namespace SignatureHelper
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
                 string gelen = soapResult.ReadToEnd().ToString();
-                XmlDocument xmldosya = new XmlDocument();
-                xmldosya.LoadXml(gelen);
-
                 webResponse.Close();
                 webRequest.Abort();
+                XmlDocument xmldosya = new XmlDocument();
+                xmldosya.LoadXml(gelen);
             }
             catch(Exception ex) { }
         }

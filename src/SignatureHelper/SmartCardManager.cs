@@ -15,7 +15,7 @@ namespace utils
             card = new SmartCard(terminal);
         }
 
-        /// <summary>Throws when no card can be reached.</summary>
+        /// <summary>Throws when no reader can be reached.</summary>
         public static SmartCardManager getInstance()
         {
             return new SmartCardManager(SmartOp.getCardTerminals()[0]);

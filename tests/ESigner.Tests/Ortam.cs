@@ -28,8 +28,8 @@ namespace ESigner.Tests
 
         static Ortam()
         {
-            // Main leaves the responses of temizlikyap and Hataliisle open, once per program run; the tests run it many times.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
+            // One connection per host: a response that the program leaves open stalls its next request.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 1;
             new Sunucular.Sunucu(Veri).Baslat();
         }
 

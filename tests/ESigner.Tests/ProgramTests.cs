@@ -104,6 +104,16 @@ namespace ESigner.Tests
         }
 
         [Fact]
+        public void EReceteHoldingSemicolonsIsSignedWhole()
+        {
+            string yol = Path.Combine(Bekleyen("recete"), "1.xml");
+            File.WriteAllText(yol, File.ReadAllText(yol).Replace("J06.9", "J06.9; J02.9 &amp; J03.9"));
+            string belge = Belge("recete", "1");
+            Tetikle(OturumAcik(), "timer1_Tick_1");
+            Assert.Equal(belge, XmlImzaIcerigi(Imzali("recete-1.xml")));
+        }
+
+        [Fact]
         public void DeletionIsSignedAndSentBack()
         {
             Yalniz("silme");
@@ -138,6 +148,22 @@ namespace ESigner.Tests
         }
 
         [Fact]
+        public void NotificationThatCannotBeSignedIsNotSent()
+        {
+            Yalniz("egitim");
+            var main = OturumAcik();
+            File.Delete(Path.Combine("kartlar", "okuyucu1.pfx"));
+            var sunucu = new StringWriter();
+            TextWriter konsol = Console.Out;
+            Console.SetOut(sunucu);
+            try { Tetikle(main, "timer1_Tick_1"); }
+            finally { Console.SetOut(konsol); }
+            Assert.Contains("veritipi=1", sunucu.ToString());
+            Assert.DoesNotContain("error", sunucu.ToString());
+            Assert.Single(Directory.GetFiles(Bekleyen("egitim")));
+        }
+
+        [Fact]
         public void WrongPinIsReportedAndNothingIsSent()
         {
             var main = OturumAcik();
@@ -146,6 +172,7 @@ namespace ESigner.Tests
             Assert.Contains(";" + Tc + ";2;Reçete Yaz;1", Kayit("hatalar.txt"));
             Assert.Single(Directory.GetFiles(Bekleyen("recete")));
             Assert.False(Directory.Exists(Path.Combine(Veri, "imzali")));
+            Assert.StartsWith("1;", main.Oturumbak());
         }
 
         [Fact]
