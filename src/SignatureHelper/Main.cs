@@ -1193,10 +1193,10 @@ namespace SignatureHelper
 
         public static string EncodeTo64(string toEncode)
         {
-            byte[] toEncodeAsBytes = System.Text.ASCIIEncoding.UTF8.GetBytes(toEncode);
+            byte[] toEncodeAsBytes = Encoding.UTF8.GetBytes(toEncode);
             using (MD5CryptoServiceProvider HashProvider = new MD5CryptoServiceProvider())
             {
-                byte[] TDESKey = HashProvider.ComputeHash(System.Text.ASCIIEncoding.UTF8.GetBytes("YOUR_MASTER_KEY"));
+                byte[] TDESKey = HashProvider.ComputeHash(Encoding.UTF8.GetBytes("YOUR_MASTER_KEY"));
                 using (TripleDESCryptoServiceProvider TDESAlgorithm = new TripleDESCryptoServiceProvider()
                 {
                     Key = TDESKey,
