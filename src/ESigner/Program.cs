@@ -6,7 +6,6 @@ namespace ProgramNameSpace
     static class Program
     {
         public static int ParolaHata;
-        public static string Terminal;
         public static int TerminalSayisi;
         public static string SertifikaBilgisi = "";
         public static string PinKodu;

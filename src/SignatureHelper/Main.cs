@@ -95,8 +95,7 @@ namespace SignatureHelper
                 if (adres == "sql")
                 {
                     Ping sender = new Ping();
-                    PingReply resul = null;
-                    resul = sender.Send(siteurlsi, 1000 * 3, new byte[32], new PingOptions(64, true));
+                    sender.Send(siteurlsi, 1000 * 3, new byte[32], new PingOptions(64, true));
                     return true;
                 }
                 else
@@ -105,8 +104,7 @@ namespace SignatureHelper
                     try
                     {
                         Ping sender = new Ping();
-                        PingReply sonuc = null;
-                        sonuc = sender.Send(adres, 1000 * 3, new byte[32], new PingOptions(64, true));
+                        sender.Send(adres, 1000 * 3, new byte[32], new PingOptions(64, true));
                         return true;
                     }
                     catch (Exception ex)
@@ -117,7 +115,6 @@ namespace SignatureHelper
             }
             catch (Exception ex)
             {
-                string ax = ex.Message;
                 return false;
             }
         }
@@ -143,7 +140,7 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
@@ -183,7 +180,6 @@ namespace SignatureHelper
             }
             try
             {
-                string Terminal = ProgramNameSpace.Program.Terminal;
                 string[] terminals = SmartOp.getCardTerminals();
                 ProgramNameSpace.Program.TerminalSayisi = terminals.Length;
 
@@ -369,7 +365,7 @@ namespace SignatureHelper
             if (cevap.Contains("Egitim"))
             {
                 string[] turu = cevap.Split(';');
-                XmlDocument xmldosya = Belgeiste(turu[1].ToString(), "1");
+                XmlDocument xmldosya = Belgeiste(turu[1], "1");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
                 imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
@@ -381,7 +377,7 @@ namespace SignatureHelper
             else if (cevap.Contains("Recete"))
             {
                 string[] turu = cevap.Split(';');
-                XmlDocument xmldosya = Belgeiste(turu[1].ToString(), "3");
+                XmlDocument xmldosya = Belgeiste(turu[1], "3");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
                 imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
@@ -393,7 +389,7 @@ namespace SignatureHelper
             else if (cevap.Contains("silbilgisi"))
             {
                 string[] turu = cevap.Split(';');
-                string silbilgisi = "<?xml version=\"1.0\" encoding=\"utf-8\" ?><imzaliEreceteSilBilgisi><tesisKodu>" + turu[1].ToString() + "</tesisKodu><doktorTcKimlikNo>" + doktorTc + "</doktorTcKimlikNo><ereceteNo>" + turu[2].ToString() + "</ereceteNo></imzaliEreceteSilBilgisi>";
+                string silbilgisi = "<?xml version=\"1.0\" encoding=\"utf-8\" ?><imzaliEreceteSilBilgisi><tesisKodu>" + turu[1] + "</tesisKodu><doktorTcKimlikNo>" + doktorTc + "</doktorTcKimlikNo><ereceteNo>" + turu[2] + "</ereceteNo></imzaliEreceteSilBilgisi>";
                 var base64EncodedBytes3 = System.Convert.FromBase64String(turu[3]);
                 ProgramNameSpace.Program.PinKodu = Encoding.UTF8.GetString(base64EncodedBytes3);
                 return "3;" + silbilgisi + ";" + turu[2] + ";" + turu[4];
@@ -401,7 +397,7 @@ namespace SignatureHelper
             else if (cevap.Contains("Muayene"))
             {
                 string[] turu = cevap.Split(';');
-                XmlDocument xmldosya = Belgeiste(turu[1].ToString(), "7");
+                XmlDocument xmldosya = Belgeiste(turu[1], "7");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
                 imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
@@ -436,7 +432,7 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
@@ -448,8 +444,7 @@ namespace SignatureHelper
                 {
                     #region ad ünvan getirme
                     XmlNodeList ad = xmldosya.GetElementsByTagName("ad");
-                    string Doktor = "";
-                    Doktor = ad[0].InnerText;
+                    string Doktor = ad[0].InnerText;
                     XmlNodeList ab = xmldosya.GetElementsByTagName("unvan");
                     string ünvan = ab[0].InnerText;
                     //imza
@@ -489,15 +484,14 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
                 xmldosya.LoadXml(gelen);
 
                 XmlNodeList egitim = xmldosya.GetElementsByTagName("egitimler");
-                string egitimsayisi = "";
-                egitimsayisi = egitim[0].InnerText;
+                string egitimsayisi = egitim[0].InnerText;
 
                 XmlNodeList muayene = xmldosya.GetElementsByTagName("muayeneler");
                 string muayenesyisi = muayene[0].InnerText;
@@ -537,7 +531,7 @@ namespace SignatureHelper
                     donecekyazi = recete[0].InnerText;
             }
             //Yukarıdaki bağlantı önce giriş yaptığı için bağlantı hatası vermesini buraya alıyorum.
-            catch (Exception ex) { donecekyazi = "Bağlantı" + ";" + ex.Message.ToString(); }
+            catch (Exception ex) { donecekyazi = "Bağlantı" + ";" + ex.Message; }
             return donecekyazi;
         }
 
@@ -562,7 +556,7 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
@@ -596,16 +590,14 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
                 xmldosya.LoadXml(gelen);
                 #endregion
                 XmlNodeList HataList = xmldosya.GetElementsByTagName("Hata");
-                string donen = "";
-                donen = HataList[0].InnerText;
-                donuscevap = donen;
+                donuscevap = HataList[0].InnerText;
             }
             //Yukarıdaki bağlantı önce giriş yaptığı için bağlantı hatası vermesini buraya alıyorum.
             catch (Exception ex) { donuscevap = "Bağlantı"; }
@@ -738,7 +730,7 @@ namespace SignatureHelper
                 {
                     #region Barkod Tabanlı güncelleme
                     string calistirilacakexe = @"C:\SelroVia\guncelleme.exe";
-                    Process prs2 = Process.Start(calistirilacakexe);
+                    Process.Start(calistirilacakexe);
                     Application.Exit();
                     return;
                     #endregion
@@ -824,13 +816,11 @@ namespace SignatureHelper
                     string egitimtur = xmldata.Substring(dataidbul8 - 1, 1);
                     string sgktescil = xmldata.Substring(dataidbul9 - 26, 26);
                     string egitici = xmldata.Substring(dataidbul10 - 11, 11);
-                    string doktor = doktorTc;
                     calisan = calisan.Replace("<calisanTckNo>", "<calisanObject><calisanTckNo>");
                     calisan = calisan.Replace("</calisanTckNo>", "</calisanTckNo></calisanObject>");
                     egitim = egitim.Replace("<egitimKoduId>", "<egitimObject><egitimKoduId>");
                     egitim = egitim.Replace("</egitimSuresi>", "</egitimSuresi></egitimObject>");
 
-                    string imzalananbelge2 = hatakod;
                     string ibyssoap = "<soapenv:Envelope xmlns:soapenv='http://schemas.xmlsoap.org/soap/envelope/' xmlns:ws='http://ws.ibys.ailevecalisma.gov.tr/'> <soapenv:Header/> <soapenv:Body><ws:egitimKaydet><egitim><!--Optional:--><firmaKodu>--firmaKodu--</firmaKodu><!--Optional:--><belgeTipi>--belgeTipi--</belgeTipi><!--Optional:--><isgProfTckNo>--isgProfTckNo--</isgProfTckNo><!--Optional:--><egitimObjects><!--Zero or more repetitions:-->--egitimKoduId--</egitimObjects> <!--Optional:--><calisanObjects>--calisanTckNo--</calisanObjects><!--Optional:--><egitimTarihi>--egitimTarihi--</egitimTarihi><egitimYer>--egitimYer--</egitimYer><egitimTur>--egitimTur--</egitimTur><!--Optional:--><sgkTescilNo>--sgkTescilNo--</sgkTescilNo><!--Optional:--><egiticiTckNo>--egiticiTckNo--</egiticiTckNo><!--Optional:--><imzaliDeger>--imzaliDeger--</imzaliDeger></egitim><firmaKodu>--firmaKodu--</firmaKodu><parola>--parola--</parola></ws:egitimKaydet></soapenv:Body></soapenv:Envelope>";
                     ibyssoap = ibyssoap.Replace("--belgeTipi--", veriler)
                         .Replace("--calisanTckNo--", calisan)
@@ -839,12 +829,11 @@ namespace SignatureHelper
                         .Replace("--egitimTarihi--", egitimtarihi)
                         .Replace("--egitimTur--", egitimtur)
                         .Replace("--egitimYer--", egitimyer)
-                        .Replace("--isgProfTckNo--", doktor)
+                        .Replace("--isgProfTckNo--", doktorTc)
                         .Replace("--sgkTescilNo--", sgktescil)
-                        .Replace("--imzaliDeger--", imzalananbelge2);
+                        .Replace("--imzaliDeger--", hatakod);
                     byte[] bytes = Encoding.UTF8.GetBytes(ibyssoap);
-                    string webb = System.Convert.ToBase64String(bytes);
-                    return webb;
+                    return System.Convert.ToBase64String(bytes);
                     #endregion
                 }
                 else if (tip == "2")
@@ -919,11 +908,10 @@ namespace SignatureHelper
         private bool internetkontrol()
         {
             Ping sender = new Ping();
-            PingReply sonuc = null;
             try
             {
 
-                sonuc = sender.Send(System.Configuration.ConfigurationManager.AppSettings["internetkontrol"], 1000 * 3, new byte[32], new PingOptions(64, true));
+                sender.Send(System.Configuration.ConfigurationManager.AppSettings["internetkontrol"], 1000 * 3, new byte[32], new PingOptions(64, true));
                 return true;
             }
             catch
@@ -1030,7 +1018,6 @@ namespace SignatureHelper
             try
             {
                 string[] cevaplar = System.Text.RegularExpressions.Regex.Split(isvarmi(), "(?<=^.);|;(?=[^>]*$)");//Belgenin içindeki ';' ayırıcı sayılmaz
-                string indir = "";
                 if (cevaplar[0] == "2")//Reçete Yaz
                 {
                     notifyIcon1.BalloonTipText = "Reçete İmzalıyorum.";
@@ -1257,7 +1244,7 @@ namespace SignatureHelper
                 WebResponse webResponse = webRequest.GetResponse();
                 stream = webResponse.GetResponseStream();
                 StreamReader soapResult = new StreamReader(stream);
-                string gelen = soapResult.ReadToEnd().ToString();
+                string gelen = soapResult.ReadToEnd();
                 webResponse.Close();
                 webRequest.Abort();
                 XmlDocument xmldosya = new XmlDocument();
@@ -1274,7 +1261,7 @@ namespace SignatureHelper
         private void güncellemeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string calistirilacakexe = @"C:\SelroVia\guncelleme.exe";
-            Process prs2 = Process.Start(calistirilacakexe);
+            Process.Start(calistirilacakexe);
             Application.Exit();
         }
 
