@@ -322,9 +322,9 @@ namespace SignatureHelper
 
         private void kartokuyucu_Tick(object sender, EventArgs e)
         {
-            bool kart = internetkontrol();
+            bool internet = internetkontrol();
             mac = GetMACAddress();
-            if (kart == true)
+            if (internet == true)
             {
                 //Akıllı Kart Takılmışmı?
                 bool kart2 = KartveOkuyucuKontrol("1");
@@ -438,18 +438,18 @@ namespace SignatureHelper
                 XmlDocument xmldosya = new XmlDocument();
                 xmldosya.LoadXml(gelen);
 
-                XmlNodeList blabla = xmldosya.GetElementsByTagName("Hata");
-                string hatabak = blabla[0].InnerText;
+                XmlNodeList HataList = xmldosya.GetElementsByTagName("Hata");
+                string hatabak = HataList[0].InnerText;
                 if (hatabak == "1")
                 {
                     #region ad ünvan getirme
                     XmlNodeList ad = xmldosya.GetElementsByTagName("ad");
                     string Doktor = ad[0].InnerText;
-                    XmlNodeList ab = xmldosya.GetElementsByTagName("unvan");
-                    string ünvan = ab[0].InnerText;
+                    XmlNodeList unvanList = xmldosya.GetElementsByTagName("unvan");
+                    string ünvan = unvanList[0].InnerText;
                     //imza
-                    XmlNodeList ac = xmldosya.GetElementsByTagName("imza");
-                    string uzakmi = ac[0].InnerText;
+                    XmlNodeList imzaList = xmldosya.GetElementsByTagName("imza");
+                    string uzakmi = imzaList[0].InnerText;
                     #endregion
                     return hatabak + ";" + Doktor + ";" + ünvan + ";" + uzakmi;
                 }
@@ -494,38 +494,38 @@ namespace SignatureHelper
                 string egitimsayisi = egitim[0].InnerText;
 
                 XmlNodeList muayene = xmldosya.GetElementsByTagName("muayeneler");
-                string muayenesyisi = muayene[0].InnerText;
+                string muayenesayisi = muayene[0].InnerText;
 
 
                 XmlNodeList recete = xmldosya.GetElementsByTagName("receteler");
-                string reasa = recete[0].InnerText;
+                string recetesayisi = recete[0].InnerText;
 
                 XmlNodeList silindi = xmldosya.GetElementsByTagName("silinecek");
-                string silasi = silindi[0].InnerText;
+                string silmesayisi = silindi[0].InnerText;
 
                 //Silinmesi gerekenler
 
-                if (reasa == "0" && egitimsayisi == "0" && silasi == "0" && muayenesyisi == "0")
+                if (recetesayisi == "0" && egitimsayisi == "0" && silmesayisi == "0" && muayenesayisi == "0")
                 {
                     return "Yok";
                 }
-                else if (reasa != "0")
+                else if (recetesayisi != "0")
                 {
-                    return "Recete" + ";" + reasa;
+                    return "Recete" + ";" + recetesayisi;
                 }
                 else if (egitimsayisi != "0")
                 {
                     return "Egitim" + ";" + egitimsayisi;
                 }
-                else if (silasi != "0")
+                else if (silmesayisi != "0")
                 {
                     XmlNodeList silbilgisi = xmldosya.GetElementsByTagName("silbilgisi");
                     string silinecek = silbilgisi[0].InnerText;
-                    return "silbilgisi" + ";" + silinecek + ";" + silasi;
+                    return "silbilgisi" + ";" + silinecek + ";" + silmesayisi;
                 }
-                else if (muayenesyisi != "0")
+                else if (muayenesayisi != "0")
                 {
-                    return "Muayene" + ";" + muayenesyisi;
+                    return "Muayene" + ";" + muayenesayisi;
                 }
                 else
                     donecekyazi = recete[0].InnerText;
