@@ -60,7 +60,7 @@ namespace ESigner.Tests
         public void PublicHelpers()
         {
             var main = Baslat();
-            Assert.Equal(new[] { 16, 24 }, new[] { "10000000146", "1000000014610000" }.Select(m => Convert.FromBase64String(SignatureHelper.Main.EncodeTo64(m)).Length));
+            Assert.Equal(new[] { 16, 24 }, new[] { Tc, "1000000014610000" }.Select(m => Convert.FromBase64String(SignatureHelper.Main.EncodeTo64(m)).Length));
             File.WriteAllText("belge.xml", "<a>b & c</a>");
             Assert.Equal("<a>b   c</a>", main.DosyaRead("belge.xml"));
             Assert.Equal("", main.DosyaRead("yok.xml"));
