@@ -368,7 +368,7 @@ namespace SignatureHelper
                 XmlDocument xmldosya = Belgeiste(turu[1], "1");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
-                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
+                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", "");
                 XmlNodeList pintutari = xmldosya.GetElementsByTagName("Durum");
                 var base64EncodedBytes3 = System.Convert.FromBase64String(pintutari[0].InnerXml);
                 ProgramNameSpace.Program.PinKodu = Encoding.UTF8.GetString(base64EncodedBytes3);
@@ -380,7 +380,7 @@ namespace SignatureHelper
                 XmlDocument xmldosya = Belgeiste(turu[1], "3");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
-                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
+                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", "");
                 XmlNodeList pintutari = xmldosya.GetElementsByTagName("Durum");
                 var base64EncodedBytes3 = System.Convert.FromBase64String(pintutari[0].InnerXml);
                 ProgramNameSpace.Program.PinKodu = Encoding.UTF8.GetString(base64EncodedBytes3);
@@ -400,7 +400,7 @@ namespace SignatureHelper
                 XmlDocument xmldosya = Belgeiste(turu[1], "7");
                 XmlNodeList datalistesi = xmldosya.GetElementsByTagName("Datalar");
                 string imzalanacak = datalistesi[0].InnerXml;
-                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", ""); ;
+                imzalanacak = imzalanacak.Replace(" xmlns=\"\"", "");
                 XmlNodeList pintutari = xmldosya.GetElementsByTagName("Durum");
                 var base64EncodedBytes3 = System.Convert.FromBase64String(pintutari[0].InnerXml);
                 ProgramNameSpace.Program.PinKodu = Encoding.UTF8.GetString(base64EncodedBytes3);
